@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Concurrent;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -42,12 +44,12 @@ internal static class Ui
     public static void Run(Action action) => Run(() => { action(); return 0; });
 
     /// <summary>Pumps messages until the condition holds, or fails after the timeout.</summary>
-    public static void Until(Func<bool> condition, int ms = 5000)
+    public static void Until(Func<bool> condition, string what = "condition", int ms = 5000)
     {
         var end = DateTime.Now.AddMilliseconds(ms);
         while (!condition())
         {
-            if (DateTime.Now > end) throw new TimeoutException("condition not met");
+            if (DateTime.Now > end) throw new TimeoutException(what + " not met");
             Application.DoEvents();
             Thread.Sleep(5);
         }
@@ -60,5 +62,36 @@ internal static class Ui
         form.Show();
         Application.DoEvents();
         return form;
+    }
+
+    /// <summary>Clicks the port list, which lists the ports again, and chooses the port.</summary>
+    public static void Choose(Form1 form, string port)
+    {
+        Raise(form.ComboBox1, "OnClick");
+        form.ComboBox1.SelectedItem = port;
+    }
+
+    /// <summary>Raises a control's event the way a person's action does, e.g. OnScroll.</summary>
+    public static void Raise(Control control, string method) =>
+        control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null)
+            .Invoke(control, new object[] { EventArgs.Empty });
+
+    /// <summary>
+    /// Answers the next message box with the given button, and gives the message it showed.
+    /// </summary>
+    public static Func<string> Answer(DialogResult answer)
+    {
+        string message = null;
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (_, _) =>
+        {
+            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
+            if (box == null) return;
+            timer.Dispose();
+            message = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+            box.DialogResult = answer;
+        };
+        timer.Start();
+        return () => message;
     }
 }
