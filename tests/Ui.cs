@@ -26,27 +26,23 @@ internal static class Ui
 
     public static string IniPath => Path.Combine(Application.StartupPath, "config.ini");
 
-    public static T Run<T>(Func<T> func)
+    public static void Run(Action action)
     {
-        T result = default;
         Exception error = null;
         using var done = new ManualResetEventSlim();
         Work.Add(() =>
         {
-            try { result = func(); } catch (Exception ex) { error = ex; }
+            try { action(); } catch (Exception ex) { error = ex; }
             done.Set();
         });
         done.Wait();
         if (error != null) throw new Exception("on the window thread", error);
-        return result;
     }
 
-    public static void Run(Action action) => Run(() => { action(); return 0; });
-
     /// <summary>Pumps messages until the condition holds, or fails after the timeout.</summary>
-    public static void Until(Func<bool> condition, string what = "condition", int ms = 5000)
+    public static void Until(Func<bool> condition, string what = "condition")
     {
-        var end = DateTime.Now.AddMilliseconds(ms);
+        var end = DateTime.Now.AddSeconds(5);
         while (!condition())
         {
             if (DateTime.Now > end) throw new TimeoutException(what + " not met");

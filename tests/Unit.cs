@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Windows.Forms;
 using Xunit;
 
 namespace LANRARIX.Tests;
@@ -78,7 +77,7 @@ internal sealed class Session : IDisposable
         Unit.WaitFor("52", 2);
     }
 
-    /// <summary>Waits for the unit to hear the command, from now on.</summary>
+    /// <summary>Does the action and waits for the unit to hear the commands after it.</summary>
     public void Expect(Action action, params string[] commands)
     {
         Unit.Forget();
