@@ -79,6 +79,13 @@ static void each_line(char *text, line_fn fn, void *ctx)
     }
 }
 
+/* Start of the line after this one, or the end of the text. */
+static const char *next_line(const char *line)
+{
+    const char *eol = strchr(line, '\n');
+    return eol ? eol + 1 : line + strlen(line);
+}
+
 struct lookup {
     const char *section, *key;
     const char *found; /* start of the matching line */
@@ -95,12 +102,12 @@ static int find_key(const char *line, const char *section, const char *key, void
             return 1;
         l->in_section = here;
         if (here)
-            l->section_end = strchr(line, '\n') ? strchr(line, '\n') + 1 : line + strlen(line);
+            l->section_end = next_line(line);
         return 0;
     }
     if (!here)
         return 0;
-    l->section_end = strchr(line, '\n') ? strchr(line, '\n') + 1 : line + strlen(line);
+    l->section_end = next_line(line);
     if (strcasecmp(key, l->key) == 0) {
         l->found = line;
         return 1;
@@ -159,8 +166,8 @@ unsigned int WritePrivateProfileStringA(const char *app, const char *key, const 
     }
     if (l.found) { /* replace the value on the key's line */
         const char *eol = strchr(l.found, '\n');
-        fwrite(text, 1, l.found - text, f);
-        fprintf(f, "%s=%s", key, value);
+        fwrite(text, 1, strchr(l.found, '=') + 1 - text, f);
+        fputs(value, f);
         fputs(eol ? eol : "\n", f);
     } else if (l.section_end) { /* add the key at the end of its section */
         fwrite(text, 1, l.section_end - text, f);
