@@ -10,8 +10,8 @@ namespace System.IO.Ports;
 /// keeps the threshold (Mono raises DataReceived for every read, the threshold of 1 that Form1
 /// sets). ReadExisting with nothing received waits ReadTimeout and throws there: this returns
 /// the empty string at once, as the framework does. IsOpen stays true there when the device is
-/// unplugged: this also asks that the device is still there. Compiled into the program, it takes the
-/// place of the framework's type for Form1; all else is Mono's own SerialPort.
+/// unplugged: this also asks that the device is still there. Compiled into the program, it takes
+/// the place of the framework's type for Form1; all else is Mono's own SerialPort.
 /// </summary>
 internal class SerialPort : mono::System.IO.Ports.SerialPort
 {
