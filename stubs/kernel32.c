@@ -135,17 +135,15 @@ unsigned int GetPrivateProfileStringA(const char *app, const char *key, const ch
             found[n] = '\0';
             value = trim(strchr(found, '=') + 1);
         }
-    }
-    if (size == 0) {
         free(text);
-        return 0;
     }
+    if (size == 0)
+        return 0;
     len = strlen(value);
     if (len > size - 1)
         len = size - 1;
     memcpy(ret, value, len);
     ret[len] = '\0';
-    free(text);
     return (unsigned int)len;
 }
 
