@@ -772,9 +772,7 @@ public partial class Form1 : Form
                         break;
                     }
 
-                    // The status byte is read as decimal text, not hex. "01" and "02" match either
-                    // way, but "0A" would not convert and throws, which Timer1_Tick swallows.
-                    data_buf = Conversions.ToInteger(Strings.Mid(ReceiveBuff, 3, 2));
+                    data_buf = Convert.ToInt32(Strings.Mid(ReceiveBuff, 3, 2), 16);
                     // Status 1 or 2 clears Error_Flag. Timer3_Tick then switches the lamp off, and
                     // the lamp and intensity groups stay disabled. They are enabled again only by
                     // reconnecting.

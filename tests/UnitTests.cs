@@ -41,6 +41,9 @@ public class UnitTests
             s.Unit.Say("error 0");
             Ui.Until(() => !s.Form.Label8.Visible);
             Assert.False(s.Form.Label9.Visible);
+            s.Unit.Say("error 10");
+            s.Unit.Say("temp 1 33");
+            Ui.Until(() => s.Form.Label24.Text == "  33℃", "frames after status 0A");
         });
     }
 
