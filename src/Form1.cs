@@ -404,12 +404,13 @@ public partial class Form1 : Form
     }
 
     /// <summary>
-    /// Resets the INI to defaults: Memorize off, KEY 0 (clear-hours button hidden), all intensities
-    /// 0.
+    /// Resets the INI to defaults: Memorize off, all intensities 0. KEY keeps the value it has, or
+    /// gets 0 (clear-hours button hidden) when the file has none.
     /// </summary>
     public void Write_init()
     {
-        WritePrivateProfileString("User", "KEY", Conversions.ToString(0), sinifilename);
+        GetPrivateProfileString("User", "KEY", Conversions.ToString(0), sKeyValue, nSize, sinifilename);
+        WritePrivateProfileString("User", "KEY", sKeyValue.ToString(), sinifilename);
         WritePrivateProfileString("Data", "Memorize", "False", sinifilename);
         WritePrivateProfileString("Intensity", "ALL", Conversions.ToString(0), sinifilename);
         WritePrivateProfileString("Intensity", "LED1", Conversions.ToString(0), sinifilename);
@@ -583,7 +584,7 @@ public partial class Form1 : Form
                     return;
                 }
 
-                // Not memorizing means the INI is rewritten with zeros, including User/KEY.
+                // Not memorizing means the INI is rewritten with zeros, except User/KEY.
                 Write_init();
             }
             else
