@@ -280,7 +280,6 @@ public partial class Form1 : Form
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            Exception ex2 = ex;
             result = installedFontCollection.Families[0];
             ProjectData.ClearProjectError();
         }
@@ -659,7 +658,6 @@ public partial class Form1 : Form
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            Exception ex2 = ex;
             ProjectData.ClearProjectError();
         }
     }
@@ -1112,8 +1110,7 @@ public partial class Form1 : Form
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            Exception ex2 = ex;
-            throw ex2;
+            throw ex;
         }
     }
 
@@ -1228,7 +1225,6 @@ public partial class Form1 : Form
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            Exception ex2 = ex;
             ProjectData.ClearProjectError();
         }
     }
@@ -1450,7 +1446,6 @@ public partial class Form1 : Form
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 // Any exception while opening or talking, not just a missing port, is reported as
                 // the port not existing.
                 global::System.Windows.Forms.MessageBox.Show(ComboBox1.Text + "不存在");
