@@ -422,10 +422,9 @@ public partial class Form1 : Form
     /// Busy-waits about Count milliseconds while pumping messages, so timers, Timer1's parsing
     /// included, keep running during the wait. Re-entrant UI events can fire inside it.
     /// </summary>
-    private void Delay(ref int Count)
+    private void Delay(int Count)
     {
-        int num = Count;
-        for (int i = 1; i <= num; i++)
+        for (int i = 1; i <= Count; i++)
         {
             Thread.Sleep(1);
             global::System.Windows.Forms.Application.DoEvents();
@@ -1239,8 +1238,7 @@ public partial class Form1 : Form
         if (SerialPort1.IsOpen)
         {
             Timer3.Stop();
-            int Count = 10;
-            Delay(ref Count);
+            Delay(10);
             if (!Lamp_SW_Flag)
             {
                 Label4.Text = "ON";
@@ -1387,8 +1385,7 @@ public partial class Form1 : Form
                 // and the reply is parsed during the wait.
                 Timer1.Start();
                 SerialPort1.Write("p");
-                int Count = 35;
-                Delay(ref Count);
+                Delay(35);
                 if (OK == 1)
                 {
                     Label5.Text = "Online";
@@ -1420,8 +1417,7 @@ public partial class Form1 : Form
                     SerialPort1.Write(HexStringToAsciiString(text));
                     Timer2.Start();
                     Timer3.Start();
-                    Count = 30;
-                    Delay(ref Count);
+                    Delay(30);
                     GroupBox2.Enabled = true;
                     GroupBox3.Enabled = true;
                     Button1.Enabled = true;
@@ -1521,8 +1517,7 @@ public partial class Form1 : Form
         if (SerialPort1.IsOpen)
         {
             Timer3.Stop();
-            int Count = 10;
-            Delay(ref Count);
+            Delay(10);
             SerialPort1.Write("0");
             Timer3.Start();
         }
