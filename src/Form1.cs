@@ -489,8 +489,7 @@ public partial class Form1 : Form
         foreach (string serialPortName in My.MyProject.Computer.Ports.SerialPortNames)
         {
             ComboBox1.Items.Add(serialPortName);
-            int num = checked(Temp_COM + 1);
-            Temp_COM = num;
+            Temp_COM++;
         }
 
         ReceiveBuff = "";
@@ -632,8 +631,7 @@ public partial class Form1 : Form
     public string HexStringToAsciiString(string hexString)
     {
         string[] array = hexString.Split(new char[1] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-        int num = checked(array.Length - 1);
-        for (int i = 0; i <= num; i = checked(i + 1))
+        for (int i = 0; i < array.Length; i++)
         {
             // Each field goes through VB's "&h" prefix, so values above 0xFF go past a byte and a
             // non-hex field throws.
@@ -712,16 +710,14 @@ public partial class Form1 : Form
                     }
 
                     Label6.Text = "";
-                    int num3 = 1;
-                    do
+                    for (int n = 1; n <= 14; n++)
                     {
                         // Byte n starts at character 1 + 2n (1-based), so n = 1 gives characters
                         // 3-4, right after the type byte.
-                        data_buf = Convert.ToInt32(Strings.Mid(ReceiveBuff, 1 + 2 * num3, 2), 16);
+                        data_buf = Convert.ToInt32(Strings.Mid(ReceiveBuff, 1 + 2 * n, 2), 16);
                         Label6.Text += Conversions.ToString(Strings.Chr(data_buf));
-                        num3 = checked(num3 + 1);
                     }
-                    while (num3 <= 14);
+
                     string text2 = Strings.Mid(Label6.Text, 1, 4);
                     // When the main version string starts with "E340", the second version line and
                     // its caption are hidden.
@@ -750,14 +746,12 @@ public partial class Form1 : Form
                     }
 
                     Label7.Text = "";
-                    int num5 = 1;
-                    do
+                    for (int n = 1; n <= 14; n++)
                     {
-                        data_buf = Convert.ToInt32(Strings.Mid(ReceiveBuff, 1 + 2 * num5, 2), 16);
+                        data_buf = Convert.ToInt32(Strings.Mid(ReceiveBuff, 1 + 2 * n, 2), 16);
                         Label7.Text += Conversions.ToString(Strings.Chr(data_buf));
-                        num5 = checked(num5 + 1);
                     }
-                    while (num5 <= 14);
+
                     ReceiveBuff = Strings.Mid(ReceiveBuff, 31);
                     COMBUF = "";
                     break;
@@ -1120,8 +1114,7 @@ public partial class Form1 : Form
     private void GetCode(string ReceiveText)
     {
         byte[] bytes = Encoding.GetEncoding("iso-8859-1").GetBytes(ReceiveText);
-        int num = checked(bytes.Length - 1);
-        for (int i = 0; i <= num; i = checked(i + 1))
+        for (int i = 0; i < bytes.Length; i++)
         {
             ReceiveBuff += bytes[i].ToString("X2");
         }
@@ -1462,8 +1455,7 @@ public partial class Form1 : Form
         foreach (string serialPortName in My.MyProject.Computer.Ports.SerialPortNames)
         {
             ComboBox1.Items.Add(serialPortName);
-            int num = checked(Temp_COM + 1);
-            Temp_COM = num;
+            Temp_COM++;
         }
     }
 
