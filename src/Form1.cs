@@ -262,7 +262,7 @@ public partial class Form1 : Form
     /// </summary>
     public FontFamily Resources_font(string font_name)
     {
-        byte[] array = null;
+        byte[] fontBytes = null;
         PrivateFontCollection privateFontCollection = new PrivateFontCollection();
         InstalledFontCollection installedFontCollection = new InstalledFontCollection();
         string temp = My.MyProject.Computer.FileSystem.SpecialDirectories.Temp;
@@ -270,9 +270,9 @@ public partial class Form1 : Form
         try
         {
             string name = new FileInfo(Strings.Split(font_name, ".")[0]).Name;
-            array = (byte[])My.Resources.Resources.ResourceManager.GetObject(name);
+            fontBytes = (byte[])My.Resources.Resources.ResourceManager.GetObject(name);
             FileStream fileStream = new FileStream(temp + "\\" + font_name, FileMode.Create, FileAccess.ReadWrite);
-            fileStream.Write(array, 0, array.Length);
+            fileStream.Write(fontBytes, 0, fontBytes.Length);
             fileStream.Close();
             privateFontCollection.AddFontFile(temp + "\\" + font_name);
             result = privateFontCollection.Families[0];
@@ -630,15 +630,15 @@ public partial class Form1 : Form
     /// </summary>
     public string HexStringToAsciiString(string hexString)
     {
-        string[] array = hexString.Split(new char[1] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-        for (int i = 0; i < array.Length; i++)
+        string[] fields = hexString.Split(new char[1] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+        for (int i = 0; i < fields.Length; i++)
         {
             // Each field goes through VB's "&h" prefix, so values above 0xFF go past a byte and a
             // non-hex field throws.
-            array[i] = Conversions.ToString(Strings.Chr(Conversions.ToInteger(string.Format("&h{0}", array[i]))));
+            fields[i] = Conversions.ToString(Strings.Chr(Conversions.ToInteger(string.Format("&h{0}", fields[i]))));
         }
 
-        return string.Join(string.Empty, array);
+        return string.Join(string.Empty, fields);
     }
 
     /// <summary>
@@ -718,10 +718,10 @@ public partial class Form1 : Form
                         Label6.Text += Conversions.ToString(Strings.Chr(data_buf));
                     }
 
-                    string text2 = Strings.Mid(Label6.Text, 1, 4);
+                    string versionPrefix = Strings.Mid(Label6.Text, 1, 4);
                     // When the main version string starts with "E340", the second version line and
                     // its caption are hidden.
-                    if (Operators.CompareString(text2, "E340", TextCompare: false) == 0)
+                    if (Operators.CompareString(versionPrefix, "E340", TextCompare: false) == 0)
                     {
                         Label7.Visible = false;
                         Label12.Visible = false;
@@ -811,110 +811,110 @@ public partial class Form1 : Form
                         break;
                     }
 
-                    byte b = Convert.ToByte(Strings.Mid(ReceiveBuff, 3, 2), 16);
+                    byte channel = Convert.ToByte(Strings.Mid(ReceiveBuff, 3, 2), 16);
                     data_buf = Convert.ToUInt16(Strings.Mid(ReceiveBuff, 5, 4), 16);
-                    string text3 = Conversions.ToString(data_buf);
-                    if (b == 1)
+                    string text = Conversions.ToString(data_buf);
+                    if (channel == 1)
                     {
                         // Left-pads the number to five characters so the "H" column lines up. A
                         // 5-digit value (up to 65535) gets no padding.
-                        if (text3.Length == 1)
+                        if (text.Length == 1)
                         {
-                            text3 = "    " + text3 + "H";
+                            text = "    " + text + "H";
                         }
-                        else if (text3.Length == 2)
+                        else if (text.Length == 2)
                         {
-                            text3 = "   " + text3 + "H";
+                            text = "   " + text + "H";
                         }
-                        else if (text3.Length == 3)
+                        else if (text.Length == 3)
                         {
-                            text3 = "  " + text3 + "H";
+                            text = "  " + text + "H";
                         }
-                        else if (text3.Length == 4)
+                        else if (text.Length == 4)
                         {
-                            text3 = " " + text3 + "H";
+                            text = " " + text + "H";
                         }
                         else
                         {
-                            text3 += "H";
+                            text += "H";
                         }
 
-                        Label30.Text = text3;
+                        Label30.Text = text;
                     }
-                    else if (b == 2)
+                    else if (channel == 2)
                     {
-                        if (text3.Length == 1)
+                        if (text.Length == 1)
                         {
-                            text3 = "    " + text3 + "H";
+                            text = "    " + text + "H";
                         }
-                        else if (text3.Length == 2)
+                        else if (text.Length == 2)
                         {
-                            text3 = "   " + text3 + "H";
+                            text = "   " + text + "H";
                         }
-                        else if (text3.Length == 3)
+                        else if (text.Length == 3)
                         {
-                            text3 = "  " + text3 + "H";
+                            text = "  " + text + "H";
                         }
-                        else if (text3.Length == 4)
+                        else if (text.Length == 4)
                         {
-                            text3 = " " + text3 + "H";
+                            text = " " + text + "H";
                         }
                         else
                         {
-                            text3 += "H";
+                            text += "H";
                         }
 
-                        Label31.Text = text3;
+                        Label31.Text = text;
                     }
-                    else if (b == 3)
+                    else if (channel == 3)
                     {
-                        if (text3.Length == 1)
+                        if (text.Length == 1)
                         {
-                            text3 = "    " + text3 + "H";
+                            text = "    " + text + "H";
                         }
-                        else if (text3.Length == 2)
+                        else if (text.Length == 2)
                         {
-                            text3 = "   " + text3 + "H";
+                            text = "   " + text + "H";
                         }
-                        else if (text3.Length == 3)
+                        else if (text.Length == 3)
                         {
-                            text3 = "  " + text3 + "H";
+                            text = "  " + text + "H";
                         }
-                        else if (text3.Length == 4)
+                        else if (text.Length == 4)
                         {
-                            text3 = " " + text3 + "H";
+                            text = " " + text + "H";
                         }
                         else
                         {
-                            text3 += "H";
+                            text += "H";
                         }
 
-                        Label32.Text = text3;
+                        Label32.Text = text;
                     }
-                    else if (b == 4)
+                    else if (channel == 4)
                     {
-                        if (text3.Length == 1)
+                        if (text.Length == 1)
                         {
-                            text3 = "    " + text3 + "H";
+                            text = "    " + text + "H";
                         }
-                        else if (text3.Length == 2)
+                        else if (text.Length == 2)
                         {
-                            text3 = "   " + text3 + "H";
+                            text = "   " + text + "H";
                         }
-                        else if (text3.Length == 3)
+                        else if (text.Length == 3)
                         {
-                            text3 = "  " + text3 + "H";
+                            text = "  " + text + "H";
                         }
-                        else if (text3.Length == 4)
+                        else if (text.Length == 4)
                         {
-                            text3 = " " + text3 + "H";
+                            text = " " + text + "H";
                         }
                         else
                         {
-                            text3 += "H";
+                            text += "H";
                         }
 
-                        Label35.Text = text3;
+                        Label35.Text = text;
                     }
 
                     ReceiveBuff = Strings.Mid(ReceiveBuff, 9);
@@ -930,54 +930,54 @@ public partial class Form1 : Form
                         break;
                     }
 
-                    byte b2 = Convert.ToByte(Strings.Mid(ReceiveBuff, 3, 2), 16);
+                    byte sensor = Convert.ToByte(Strings.Mid(ReceiveBuff, 3, 2), 16);
                     // Convert.ToSByte with base 16 reads "80".."FF" as negative two's-complement
                     // values, so readings below zero display with a minus sign.
                     data_buf = Convert.ToSByte(Strings.Mid(ReceiveBuff, 5, 2), 16);
-                    string text3 = Conversions.ToString(data_buf);
-                    if (b2 == 1)
+                    string text = Conversions.ToString(data_buf);
+                    if (sensor == 1)
                     {
                         // Pads to four characters before "℃". A leading "-" counts toward the
                         // width.
-                        if (text3.Length == 1)
+                        if (text.Length == 1)
                         {
-                            text3 = "   " + text3 + "℃";
+                            text = "   " + text + "℃";
                         }
-                        else if (text3.Length == 2)
+                        else if (text.Length == 2)
                         {
-                            text3 = "  " + text3 + "℃";
+                            text = "  " + text + "℃";
                         }
-                        else if (text3.Length == 3)
+                        else if (text.Length == 3)
                         {
-                            text3 = " " + text3 + "℃";
+                            text = " " + text + "℃";
                         }
                         else
                         {
-                            text3 += "℃";
+                            text += "℃";
                         }
 
-                        Label24.Text = text3;
+                        Label24.Text = text;
                     }
-                    else if (b2 == 2)
+                    else if (sensor == 2)
                     {
-                        if (text3.Length == 1)
+                        if (text.Length == 1)
                         {
-                            text3 = "   " + text3 + "℃";
+                            text = "   " + text + "℃";
                         }
-                        else if (text3.Length == 2)
+                        else if (text.Length == 2)
                         {
-                            text3 = "  " + text3 + "℃";
+                            text = "  " + text + "℃";
                         }
-                        else if (text3.Length == 3)
+                        else if (text.Length == 3)
                         {
-                            text3 = " " + text3 + "℃";
+                            text = " " + text + "℃";
                         }
                         else
                         {
-                            text3 += "℃";
+                            text += "℃";
                         }
 
-                        Label25.Text = text3;
+                        Label25.Text = text;
                     }
 
                     ReceiveBuff = Strings.Mid(ReceiveBuff, 7);
@@ -993,24 +993,24 @@ public partial class Form1 : Form
                         break;
                     }
 
-                    byte b3 = Convert.ToByte(Strings.Mid(ReceiveBuff, 3, 2), 16);
+                    byte channel = Convert.ToByte(Strings.Mid(ReceiveBuff, 3, 2), 16);
                     data_buf = Convert.ToByte(Strings.Mid(ReceiveBuff, 5, 2), 16);
-                    if (b3 == 1)
+                    if (channel == 1)
                     {
                         TrackBar1.Value = data_buf;
                         Label1.Text = Conversions.ToString(TrackBar1.Value);
                     }
-                    else if (b3 == 2)
+                    else if (channel == 2)
                     {
                         TrackBar2.Value = data_buf;
                         Label2.Text = Conversions.ToString(TrackBar2.Value);
                     }
-                    else if (b3 == 3)
+                    else if (channel == 3)
                     {
                         TrackBar3.Value = data_buf;
                         Label3.Text = Conversions.ToString(TrackBar3.Value);
                     }
-                    else if (b3 == 4)
+                    else if (channel == 4)
                     {
                         TrackBar5.Value = data_buf;
                         Label33.Text = Conversions.ToString(TrackBar5.Value);
@@ -1029,9 +1029,9 @@ public partial class Form1 : Form
                         break;
                     }
 
-                    byte b4 = Convert.ToByte(Strings.Mid(ReceiveBuff, 3, 2), 16);
+                    byte channel = Convert.ToByte(Strings.Mid(ReceiveBuff, 3, 2), 16);
                     data_buf = Convert.ToByte(Strings.Mid(ReceiveBuff, 5, 2), 16);
-                    if (b4 == 0)
+                    if (channel == 0)
                     {
                         if (data_buf == 0)
                         {
