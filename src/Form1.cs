@@ -22,7 +22,7 @@ public partial class Form1 : Form
 
     private uint nSize;
 
-    private string sinifilename = global::System.Windows.Forms.Application.StartupPath + "\\" + "config.ini";
+    private string sinifilename = global::System.Windows.Forms.Application.StartupPath + "\\config.ini";
 
     private byte OK;
 
@@ -242,7 +242,7 @@ public partial class Form1 : Form
         Load += Form1_Load;
         FormClosing += Form1_FormClosing;
         sKeyValue = new StringBuilder(1024);
-        nSize = Convert.ToUInt32(1024);
+        nSize = 1024;
         Com_Port_Flag = false;
         // Error_Flag true means no over-temperature error. A "52" frame clears it.
         Error_Flag = true;
@@ -304,7 +304,7 @@ public partial class Form1 : Form
         }
 
         GetPrivateProfileString("Data", "Memorize", "", sKeyValue, nSize, sinifilename);
-        if (Operators.CompareString(sKeyValue.ToString(), "", TextCompare: false) != 0)
+        if (sKeyValue.ToString() != "")
         {
             CheckBox1.Checked = Conversions.ToBoolean(sKeyValue.ToString());
         }
@@ -316,7 +316,7 @@ public partial class Form1 : Form
         if (CheckBox1.Checked)
         {
             GetPrivateProfileString("Intensity", "ALL", "", sKeyValue, nSize, sinifilename);
-            if (Operators.CompareString(sKeyValue.ToString(), "", TextCompare: false) != 0)
+            if (sKeyValue.ToString() != "")
             {
                 // Stored values go straight into sliders whose range is 0-100. Anything outside
                 // that throws from Form_Load.
@@ -330,7 +330,7 @@ public partial class Form1 : Form
             }
 
             GetPrivateProfileString("Intensity", "LED1", "", sKeyValue, nSize, sinifilename);
-            if (Operators.CompareString(sKeyValue.ToString(), "", TextCompare: false) != 0)
+            if (sKeyValue.ToString() != "")
             {
                 TrackBar1.Value = Conversions.ToInteger(sKeyValue.ToString());
                 Label1.Text = Conversions.ToString(TrackBar1.Value);
@@ -342,7 +342,7 @@ public partial class Form1 : Form
             }
 
             GetPrivateProfileString("Intensity", "LED2", "", sKeyValue, nSize, sinifilename);
-            if (Operators.CompareString(sKeyValue.ToString(), "", TextCompare: false) != 0)
+            if (sKeyValue.ToString() != "")
             {
                 TrackBar2.Value = Conversions.ToInteger(sKeyValue.ToString());
                 Label2.Text = Conversions.ToString(TrackBar2.Value);
@@ -354,7 +354,7 @@ public partial class Form1 : Form
             }
 
             GetPrivateProfileString("Intensity", "LED3", "", sKeyValue, nSize, sinifilename);
-            if (Operators.CompareString(sKeyValue.ToString(), "", TextCompare: false) != 0)
+            if (sKeyValue.ToString() != "")
             {
                 TrackBar3.Value = Conversions.ToInteger(sKeyValue.ToString());
                 Label3.Text = Conversions.ToString(TrackBar3.Value);
@@ -366,7 +366,7 @@ public partial class Form1 : Form
             }
 
             GetPrivateProfileString("Intensity", "LED4", "", sKeyValue, nSize, sinifilename);
-            if (Operators.CompareString(sKeyValue.ToString(), "", TextCompare: false) != 0)
+            if (sKeyValue.ToString() != "")
             {
                 TrackBar5.Value = Conversions.ToInteger(sKeyValue.ToString());
                 Label33.Text = Conversions.ToString(TrackBar5.Value);
@@ -408,14 +408,14 @@ public partial class Form1 : Form
     /// </summary>
     public void Write_init()
     {
-        GetPrivateProfileString("User", "KEY", Conversions.ToString(0), sKeyValue, nSize, sinifilename);
+        GetPrivateProfileString("User", "KEY", "0", sKeyValue, nSize, sinifilename);
         WritePrivateProfileString("User", "KEY", sKeyValue.ToString(), sinifilename);
         WritePrivateProfileString("Data", "Memorize", "False", sinifilename);
-        WritePrivateProfileString("Intensity", "ALL", Conversions.ToString(0), sinifilename);
-        WritePrivateProfileString("Intensity", "LED1", Conversions.ToString(0), sinifilename);
-        WritePrivateProfileString("Intensity", "LED2", Conversions.ToString(0), sinifilename);
-        WritePrivateProfileString("Intensity", "LED3", Conversions.ToString(0), sinifilename);
-        WritePrivateProfileString("Intensity", "LED4", Conversions.ToString(0), sinifilename);
+        WritePrivateProfileString("Intensity", "ALL", "0", sinifilename);
+        WritePrivateProfileString("Intensity", "LED1", "0", sinifilename);
+        WritePrivateProfileString("Intensity", "LED2", "0", sinifilename);
+        WritePrivateProfileString("Intensity", "LED3", "0", sinifilename);
+        WritePrivateProfileString("Intensity", "LED4", "0", sinifilename);
     }
 
     /// <summary>
@@ -674,7 +674,7 @@ public partial class Form1 : Form
 
         // COMBUF holds the frame type across ticks, so a frame split over several reads is still
         // matched to the type seen first.
-        if (Operators.CompareString(COMBUF, "", TextCompare: false) == 0)
+        if (string.IsNullOrEmpty(COMBUF))
         {
             COMBUF = Strings.Left(ReceiveBuff, 2);
         }
@@ -721,7 +721,7 @@ public partial class Form1 : Form
                     string versionPrefix = Strings.Mid(Label6.Text, 1, 4);
                     // When the main version string starts with "E340", the second version line and
                     // its caption are hidden.
-                    if (Operators.CompareString(versionPrefix, "E340", TextCompare: false) == 0)
+                    if (versionPrefix == "E340")
                     {
                         Label7.Visible = false;
                         Label12.Visible = false;
@@ -1352,7 +1352,7 @@ public partial class Form1 : Form
         // Opening sequence: opens at 9600 8N1, sends "p" and waits about 35 ms while Timer1 parses
         // replies. Only a "70" reply, which sets OK, counts as a connected unit.
         Button1.Enabled = false;
-        if (!(Operators.CompareString(ComboBox1.Text, "", TextCompare: false) == 0))
+        if (!string.IsNullOrEmpty(ComboBox1.Text))
         {
             try
             {
@@ -1461,7 +1461,7 @@ public partial class Form1 : Form
 
     private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
     {
-        if (Operators.CompareString(ComboBox1.Text, "", TextCompare: false) != 0)
+        if (!string.IsNullOrEmpty(ComboBox1.Text))
         {
             GroupBox6.Enabled = true;
         }
