@@ -22,7 +22,7 @@ public partial class Form1 : Form
 
     private uint nSize;
 
-    private string sinifilename = global::System.Windows.Forms.Application.StartupPath + "\\config.ini";
+    private string sinifilename = Application.StartupPath + "\\config.ini";
 
     private byte OK;
 
@@ -52,9 +52,9 @@ public partial class Form1 : Form
 
     private bool ALL_T;
 
-    private global::System.Drawing.FontFamily mff;
+    private FontFamily mff;
 
-    private global::System.ComponentModel.IContainer components;
+    private IContainer components;
 
     [AccessedThroughProperty("GroupBox5")]
     private GroupBox _GroupBox5;
@@ -427,7 +427,7 @@ public partial class Form1 : Form
         for (int i = 1; i <= Count; i++)
         {
             Thread.Sleep(1);
-            global::System.Windows.Forms.Application.DoEvents();
+            Application.DoEvents();
         }
     }
 
@@ -1139,7 +1139,7 @@ public partial class Form1 : Form
             Label5.Text = "Online";
             ComboBox1.Enabled = true;
             Button1.Enabled = true;
-            global::System.Windows.Forms.Application.Restart();
+            Application.Restart();
         }
     }
 
@@ -1345,7 +1345,7 @@ public partial class Form1 : Form
             Timer2.Enabled = false;
             Timer3.Enabled = false;
             Button1.Enabled = true;
-            global::System.Windows.Forms.Application.Restart();
+            Application.Restart();
             return;
         }
 
@@ -1437,7 +1437,7 @@ public partial class Form1 : Form
                 ProjectData.SetProjectError(ex);
                 // Any exception while opening or talking, not just a missing port, is reported as
                 // the port not existing.
-                global::System.Windows.Forms.MessageBox.Show(ComboBox1.Text + "不存在");
+                MessageBox.Show(ComboBox1.Text + "不存在");
                 Button1.Enabled = true;
                 ProjectData.ClearProjectError();
             }
