@@ -38,7 +38,7 @@ public partial class Form1 : Form
 
     private bool Com_Port_Flag;
 
-    private bool Error_Flag;
+    private bool No_Error_Flag;
 
     private bool Lamp_SW_Flag;
 
@@ -244,8 +244,8 @@ public partial class Form1 : Form
         sKeyValue = new StringBuilder(1024);
         nSize = 1024;
         Com_Port_Flag = false;
-        // Error_Flag true means no over-temperature error. A "52" frame clears it.
-        Error_Flag = true;
+        // A "52" frame reporting an over-temperature error clears it.
+        No_Error_Flag = true;
         Lamp_SW_Flag = false;
         CH1_T = false;
         CH2_T = false;
@@ -612,7 +612,7 @@ public partial class Form1 : Form
         SerialPort1.Write("u");
         Thread.Sleep(5);
         Com_Port_Flag = false;
-        Error_Flag = true;
+        No_Error_Flag = true;
         SerialPort1.Close();
         Label5.Text = "Offline";
         Button2.Enabled = false;
@@ -765,12 +765,12 @@ public partial class Form1 : Form
                     }
 
                     data_buf = Convert.ToInt32(Strings.Mid(ReceiveBuff, 3, 2), 16);
-                    // Status 1 or 2 clears Error_Flag. Timer3_Tick then switches the lamp off, and
+                    // Status 1 or 2 clears No_Error_Flag. Timer3_Tick then turns the lamp off, and
                     // the lamp and intensity groups stay disabled. They are enabled again only by
                     // reconnecting.
                     if (data_buf == 1)
                     {
-                        Error_Flag = false;
+                        No_Error_Flag = false;
                         Label8.Text = "  0x01   (Temp1 Over)";
                         Label9.Visible = true;
                         Label8.Visible = true;
@@ -780,7 +780,7 @@ public partial class Form1 : Form
                     }
                     else if (data_buf == 2)
                     {
-                        Error_Flag = false;
+                        No_Error_Flag = false;
                         Label8.Text = "  0x02   (Temp2 Over)";
                         Label9.Visible = true;
                         Label8.Visible = true;
@@ -792,9 +792,8 @@ public partial class Form1 : Form
                     {
                         Label9.Visible = false;
                         Label8.Visible = false;
-                        // Any other status, including 0, sets Error_Flag back to true, which here
-                        // means "no error".
-                        Error_Flag = true;
+                        // Any other status, including 0, sets No_Error_Flag back to true.
+                        No_Error_Flag = true;
                         Label8.Text = "   0x00   (No  error)";
                     }
 
@@ -1163,7 +1162,7 @@ public partial class Form1 : Form
                 SerialPort1.Write(HexStringToAsciiString("55,02"));
                 // With an over-temperature error reported and the lamp on, the lamp is forced off
                 // before any intensity is sent.
-                if (!Error_Flag && Lamp_SW_Flag)
+                if (!No_Error_Flag && Lamp_SW_Flag)
                 {
                     Label4.Text = "OFF";
                     Lamp_SW_Flag = false;
@@ -1334,7 +1333,7 @@ public partial class Form1 : Form
             SerialPort1.Write("u");
             Thread.Sleep(100);
             Com_Port_Flag = false;
-            Error_Flag = false;
+            No_Error_Flag = false;
             SerialPort1.DiscardInBuffer();
             SerialPort1.DiscardOutBuffer();
             SerialPort1.Close();
