@@ -235,7 +235,7 @@ public partial class Form1 : Form
     public static extern uint GetPrivateProfileString([MarshalAs(UnmanagedType.LPStr)] string lpApplicationName, [MarshalAs(UnmanagedType.LPStr)] string lpKeyName, [MarshalAs(UnmanagedType.LPStr)] string lpDefault, [MarshalAs(UnmanagedType.LPStr)] StringBuilder lpReturnedString, uint nSize, [MarshalAs(UnmanagedType.LPStr)] string lpFileName);
 
     [DllImport("kernel32", CharSet = CharSet.Ansi, EntryPoint = "WritePrivateProfileStringA", ExactSpelling = true, SetLastError = true)]
-    public static extern uint WritePrivateProfileString([MarshalAs(UnmanagedType.LPStr)] string lpApplicationName, [MarshalAs(UnmanagedType.LPStr)] string lpKeyName, [MarshalAs(UnmanagedType.LPStr)] string lpReturnedString, [MarshalAs(UnmanagedType.LPStr)] string lpFileName);
+    public static extern uint WritePrivateProfileString([MarshalAs(UnmanagedType.LPStr)] string lpApplicationName, [MarshalAs(UnmanagedType.LPStr)] string lpKeyName, [MarshalAs(UnmanagedType.LPStr)] string lpString, [MarshalAs(UnmanagedType.LPStr)] string lpFileName);
 
     public Form1()
     {
@@ -319,7 +319,7 @@ public partial class Form1 : Form
             if (sKeyValue.ToString() != "")
             {
                 // Stored values go straight into sliders whose range is 0-100. Anything outside
-                // that throws from Form_Load.
+                // that throws from Form1_Load.
                 TrackBar4.Value = Conversions.ToInteger(sKeyValue.ToString());
                 Label10.Text = Conversions.ToString(TrackBar4.Value);
             }
